@@ -465,7 +465,7 @@ namespace Com.Google.Maps.Android.Clustering.Algo
 				// TransferLocalRef lets the returned wrapper take over the local reference from
 				// the call. The reference is neither leaked nor deleted while the wrapper still
 				// uses it.
-				return Android.Runtime.JavaCollection.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaCollection.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -533,7 +533,7 @@ namespace Com.Google.Maps.Android.Clustering.Algo
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 			// getClusters is declared to return java.util.Set, so a set wrapper is used rather
 			// than a general collection. The local reference is taken over here as well.
-			return Android.Runtime.JavaSet.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Android.Runtime.JavaSet.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.maps.android.clustering.algo']/class[@name='AbstractAlgorithm']/method[@name='removeItems' and count(parameter)=1 and parameter[1][@type='java.util.Collection']]"
