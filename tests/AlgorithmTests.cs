@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using System.Threading.Tasks;
+using System.Threading;
 using Android.Gms.Maps.Model;
 using Android.Gms.Maps.Utils.Clustering;
 using Android.Runtime;
@@ -86,14 +86,15 @@ namespace Android.Gms.Maps.Utils.Tests {
 		{
 			var algorithm = new NonHierarchicalDistanceBasedAlgorithm ();
 			algorithm.Lock ();
-			var other = Task.Run (() => {
+			var other = new Thread (() => {
 				algorithm.Lock ();
 				algorithm.Unlock ();
 			});
+			other.Start ();
 
-			Assert.False (other.Wait (200));
+			Assert.False (other.Join (200));
 			algorithm.Unlock ();
-			Assert.True (other.Wait (5000));
+			Assert.True (other.Join (5000));
 		}
 
 		[Fact]
