@@ -141,6 +141,12 @@ namespace Android.Gms.Maps.Utils.Tests {
 			scene.Manager.AddItems (new [] { rossio, baixa, porto });
 			scene.MoveCamera (38.7, -9.1, 10);
 			Assert.Equal (2, scene.Map.Markers.Count);
+			var standard = scene.Manager.Renderer!;
+			standard.SetAnimationDuration (300);
+			Assert.Equal (0xFF, (standard.GetColor (2) >> 24) & 0xFF);
+			Assert.NotEqual (standard.GetColor (2), standard.GetColor (200));
+			Assert.Equal (standard.GetClusterTextAppearance (2), standard.GetClusterTextAppearance (200));
+			Assert.NotEqual (0, standard.GetClusterTextAppearance (2));
 
 			var recorder = new Recorder ();
 			scene.Manager.Renderer = recorder;

@@ -380,6 +380,10 @@ namespace JavaSide.Clustering {
 		readonly Dictionary<Marker, (JavaObject Owner, bool IsCluster)> owners = new ();
 		JavaObject? clusterClick, clusterInfoWindowClick, clusterInfoWindowLongClick, itemClick, itemInfoWindowClick, itemInfoWindowLongClick;
 		bool animate = true;
+		long animationDuration = 300;
+
+		/// <summary>The style id that the stand-in gives cluster text; nothing is drawn with it.</summary>
+		const int ClusterTextAppearance = 0x7f0f0001;
 
 		public DefaultClusterRenderer (GoogleMap map)
 		{
@@ -422,6 +426,20 @@ namespace JavaSide.Clustering {
 
 		[JavaMethod (Ids.SetAnimation)]
 		void SetAnimation (bool animate) => this.animate = animate;
+
+		[JavaMethod ("setAnimationDuration.(J)V")]
+		void SetAnimationDuration (long animationDuration) => this.animationDuration = animationDuration;
+
+		/// <summary>Opaque, from blue for a cluster of one to red for one of 255 items or more.</summary>
+		[JavaMethod ("getColor.(I)I")]
+		int GetColor (int clusterSize)
+		{
+			var red = Math.Clamp (clusterSize, 0, 255);
+			return unchecked ((int) 0xFF000000) | red << 16 | 255 - red;
+		}
+
+		[JavaMethod ("getClusterTextAppearance.(I)I")]
+		int GetClusterTextAppearance (int clusterSize) => ClusterTextAppearance;
 
 		[JavaMethod (Ids.SetOnClusterClickListener)]
 		void SetOnClusterClickListener (JavaObject? listener) => clusterClick = listener;
