@@ -1,6 +1,7 @@
 using System.Linq;
 using Android.Gms.Maps.Utils.Clustering;
 using Android.Runtime;
+using Android.Util;
 using Com.Google.Maps.Android.Clustering.Algo;
 using Xunit;
 
@@ -54,11 +55,11 @@ namespace Android.Gms.Maps.Utils.Tests {
 		{
 			var scene = new MapScene ();
 			scene.Manager.AddItems (new [] { rossio, baixa });
-			baixa.Position = new Model.LatLng (10, 10);
+			var movedBaixa = new Place (10, 10, "Baixa");
 
-			scene.Manager.Diff (new [] { porto }, new [] { rossio }, new [] { baixa });
+			scene.Manager.Diff (new [] { porto }, new [] { rossio }, new [] { new Pair (baixa, movedBaixa) });
 
-			Assert.Equal (new [] { baixa, porto }, scene.Manager.Algorithm!.Items!.Cast<Place> ().OrderBy (p => p.Title));
+			Assert.Equal (new [] { movedBaixa, porto }, scene.Manager.Algorithm!.Items!.Cast<Place> ().OrderBy (p => p.Title));
 		}
 
 		[Fact]

@@ -135,7 +135,10 @@ namespace JavaSide.Clustering {
 		[JavaMethod (Ids.ClearItems)]
 		void ClearItems () => Locked (algorithm, Ids.ClearItems);
 
-		/// <summary>Adds, removes and updates in one locked pass; any of the three may be null.</summary>
+		/// <summary>
+		/// Adds, removes, and puts each modified pair's second item in place of its first, in one
+		/// locked pass; any of the three may be null.
+		/// </summary>
 		[JavaMethod ("diff.(Ljava/util/Collection;Ljava/util/Collection;Ljava/util/Collection;)V")]
 		void Diff (ArrayList? add, ArrayList? remove, ArrayList? modify)
 		{
@@ -145,8 +148,10 @@ namespace JavaSide.Clustering {
 					Jvm.Call (algorithm, Ids.AddItems, add);
 				if (remove != null)
 					Jvm.Call (algorithm, Ids.RemoveItems, remove);
-				foreach (var item in modify?.Items ?? new ())
-					Jvm.Call (algorithm, Ids.UpdateItem, item);
+				foreach (var pair in (modify?.Items ?? new ()).Cast<Pair> ()) {
+					Jvm.Call (algorithm, Ids.RemoveItem, pair.First);
+					Jvm.Call (algorithm, Ids.AddItem, pair.Second);
+				}
 			} finally {
 				Jvm.Call (algorithm, Ids.Unlock);
 			}

@@ -1,4 +1,4 @@
-// Stand-in: Java-side java.lang and java.util classes that the stand-in runtime hands across.
+// Stand-in: Java-side java.lang, java.util and android.util classes that the stand-in runtime hands across.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -24,6 +24,18 @@ namespace JavaSide {
 		}
 
 		public float Value { get; }
+	}
+
+	[JavaClass ("android/util/Pair")]
+	sealed class Pair : JavaObject {
+		public Pair (JavaObject? first, JavaObject? second)
+		{
+			First = first;
+			Second = second;
+		}
+
+		public JavaObject? First { get; }
+		public JavaObject? Second { get; }
 	}
 
 	[JavaClass ("java/util/ArrayList", "java/util/Collection")]

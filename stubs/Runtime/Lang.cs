@@ -1,5 +1,5 @@
-// Stand-in for Java.Lang (Mono.Android): Java.Lang.Object, the managed peer of a Java object,
-// and Java.Lang.Float, over the in-process Java side in stubs/JavaSide.
+// Stand-in for Java.Lang and Android.Util (Mono.Android): Java.Lang.Object, the managed peer of a
+// Java object, Java.Lang.Float and Android.Util.Pair, over the in-process Java side in stubs/JavaSide.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -66,5 +66,15 @@ namespace Java.Lang {
 		}
 
 		public float FloatValue () => ((JavaFloat) Jvm.Get (Handle)!).Value;
+	}
+}
+
+namespace Android.Util {
+
+	[Register ("android/util/Pair", DoNotGenerateAcw = true)]
+	public class Pair : Java.Lang.Object {
+		public Pair (Java.Lang.Object? first, Java.Lang.Object? second) : base (Jvm.New (new JavaSide.Pair (Jvm.Get (first), Jvm.Get (second))).Handle, JniHandleOwnership.TransferLocalRef)
+		{
+		}
 	}
 }
