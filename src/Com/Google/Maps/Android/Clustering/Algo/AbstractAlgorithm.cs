@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
@@ -241,7 +240,7 @@ namespace Com.Google.Maps.Android.Clustering.Algo
 			// This wraps the incoming java.util.Collection without copying it or taking its
 			// reference. Changes the override makes through p0 are therefore seen by the Java
 			// caller. The value is null when Java passed null.
-			global::System.Collections.ICollection? p0 = (ICollection?) global::Android.Runtime.JavaCollection.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.ICollection? p0 = global::Android.Runtime.JavaCollection.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.AddItems (p0);
 			return __ret;
 		}
@@ -307,7 +306,7 @@ namespace Com.Google.Maps.Android.Clustering.Algo
 		{
 			global::Com.Google.Maps.Android.Clustering.Algo.AbstractAlgorithm __this = global::Java.Lang.Object.GetObject<global::Com.Google.Maps.Android.Clustering.Algo.AbstractAlgorithm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// This works like AddItems: the Java collection is viewed in place, not copied.
-			global::System.Collections.ICollection? p0 = (ICollection?) global::Android.Runtime.JavaCollection.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.ICollection? p0 = global::Android.Runtime.JavaCollection.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.RemoveItems (p0);
 			return __ret;
 		}

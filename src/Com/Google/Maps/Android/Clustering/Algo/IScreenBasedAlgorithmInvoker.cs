@@ -274,7 +274,7 @@ namespace Com.Google.Maps.Android.Clustering.Algo {
 			global::Com.Google.Maps.Android.Clustering.Algo.IAlgorithm __this = global::Java.Lang.Object.GetObject<global::Com.Google.Maps.Android.Clustering.Algo.IScreenBasedAlgorithm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java collection is only borrowed for the duration of the call. Managed code that
 			// keeps it past return must copy its contents first.
-			global::System.Collections.ICollection p0 = (global::System.Collections.ICollection)JavaCollection.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.ICollection p0 = JavaCollection.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.AddItems (p0);
 		}
 #pragma warning restore 0169
@@ -435,7 +435,7 @@ namespace Com.Google.Maps.Android.Clustering.Algo {
 		static bool n_RemoveItems_Ljava_util_Collection_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Google.Maps.Android.Clustering.Algo.IAlgorithm __this = global::Java.Lang.Object.GetObject<global::Com.Google.Maps.Android.Clustering.Algo.IScreenBasedAlgorithm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.ICollection p0 = (global::System.Collections.ICollection)JavaCollection.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.ICollection p0 = JavaCollection.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.RemoveItems (p0);
 		}
 #pragma warning restore 0169
