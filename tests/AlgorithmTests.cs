@@ -19,7 +19,7 @@ namespace Android.Gms.Maps.Utils.Tests {
 			algorithm.GetClusters (zoom)!.Cast<Java.Lang.Object> ().Select (c => c.JavaCast<ICluster> ()!).OrderByDescending (c => c.Size).ToArray ();
 
 		[Fact]
-		public void Job5_ClustersByDistanceAtAZoomWithASettableMaximum ()
+		public void ClustersByDistanceAtAZoomWithASettableMaximum ()
 		{
 			var algorithm = new NonHierarchicalDistanceBasedAlgorithm ();
 			algorithm.AddItems (new [] { rossio, baixa, porto });
@@ -98,7 +98,7 @@ namespace Android.Gms.Maps.Utils.Tests {
 		}
 
 		[Fact]
-		public void Job6_ClustersOnlyWhatTheViewShowsAndFollowsTheCamera ()
+		public void ClustersOnlyWhatTheViewShowsAndFollowsTheCamera ()
 		{
 			var scene = new MapScene ();
 			scene.Manager.AddItems (new [] { rossio, porto });
@@ -126,7 +126,7 @@ namespace Android.Gms.Maps.Utils.Tests {
 		}
 
 		[Fact]
-		public void Job7_AnAlgorithmOfTheAppsOwnIsReachedFromJava ()
+		public void AnAlgorithmOfTheAppsOwnIsReachedFromJava ()
 		{
 			var scene = new MapScene ();
 			var mine = new AllInOne ();
@@ -145,7 +145,7 @@ namespace Android.Gms.Maps.Utils.Tests {
 		}
 
 		[Fact]
-		public void Job12_AClusterFromJavaIsReadThroughTheInterface ()
+		public void AClusterFromJavaIsReadThroughTheInterface ()
 		{
 			var algorithm = new NonHierarchicalDistanceBasedAlgorithm ();
 			algorithm.AddItems (new [] { rossio, baixa });

@@ -14,7 +14,7 @@ namespace Android.Gms.Maps.Utils.Tests {
 		readonly Place porto = new (41.1496, -8.6110, "Porto");
 
 		[Fact]
-		public void Job1_CreatesAManagerWithAJavaPeerAndItsDefaults ()
+		public void CreatesAManagerWithAJavaPeerAndItsDefaults ()
 		{
 			var scene = new MapScene ();
 
@@ -24,7 +24,7 @@ namespace Android.Gms.Maps.Utils.Tests {
 		}
 
 		[Fact]
-		public void Job2_ItemsAddedRemovedUpdatedAndClearedAreClusteredOntoTheMap ()
+		public void ItemsAddedRemovedUpdatedAndClearedAreClusteredOntoTheMap ()
 		{
 			var scene = new MapScene ();
 			scene.MoveCamera (38.7, -9.1, 10);
@@ -51,7 +51,7 @@ namespace Android.Gms.Maps.Utils.Tests {
 		}
 
 		[Fact]
-		public void Job3_DiffAddsRemovesAndUpdatesInOneCall ()
+		public void DiffAddsRemovesAndUpdatesInOneCall ()
 		{
 			var scene = new MapScene ();
 			scene.Manager.AddItems (new [] { rossio, baixa });
@@ -88,7 +88,7 @@ namespace Android.Gms.Maps.Utils.Tests {
 		}
 
 		[Fact]
-		public void Job4_TheAlgorithmIsSetAndReadBack ()
+		public void TheAlgorithmIsSetAndReadBack ()
 		{
 			var scene = new MapScene ();
 			Assert.IsNotType<NonHierarchicalDistanceBasedAlgorithm> (scene.Manager.Algorithm);
@@ -134,7 +134,7 @@ namespace Android.Gms.Maps.Utils.Tests {
 		}
 
 		[Fact]
-		public void Job8_AnAppRendererIsSetReadBackAndGivenTheClusters ()
+		public void AnAppRendererIsSetReadBackAndGivenTheClusters ()
 		{
 			var scene = new MapScene ();
 			var taps = new Taps ();
@@ -164,7 +164,7 @@ namespace Android.Gms.Maps.Utils.Tests {
 		}
 
 		[Fact]
-		public void Job9_AnimationIsTurnedOnAndOffAtTheRenderer ()
+		public void AnimationIsTurnedOnAndOffAtTheRenderer ()
 		{
 			var scene = new MapScene ();
 			var recorder = new Recorder ();

@@ -29,7 +29,7 @@ namespace Android.Gms.Maps.Utils.Tests {
 		}
 
 		[Fact]
-		public void Job10_ATapOnAClusterOrAnItemReachesItsListener ()
+		public void ATapOnAClusterOrAnItemReachesItsListener ()
 		{
 			ListenToAll ();
 
@@ -45,7 +45,7 @@ namespace Android.Gms.Maps.Utils.Tests {
 		}
 
 		[Fact]
-		public void Job11_TapsAndLongTapsOnInfoWindowsReachTheirListeners ()
+		public void TapsAndLongTapsOnInfoWindowsReachTheirListeners ()
 		{
 			ListenToAll ();
 			var clusterMarker = scene.MarkerAt (rossio.Position);
